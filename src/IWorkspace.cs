@@ -187,4 +187,54 @@ namespace GALVOTIX.RPC.Proxy {
 		System.Threading.Tasks.Task<Visit[]> GetVisit(params System.Int32[] id);
 		System.Collections.Generic.IAsyncEnumerable<Visit> GetVisitList(System.Threading.CancellationToken cancellationToken);
 	}
+	/// <summary>
+	/// No caller reads a member of a record beyond the id it is fetched by.
+	/// </summary>
+	public abstract class Record {
+		[Key(0)] public System.Int32 Id { get; set; }
+	}
+	[MessagePackObject] public class ACLProp : Record { }
+	[MessagePackObject] public class ACLUser : Record { }
+	[MessagePackObject] public class ACLUserRight : Record { }
+	[MessagePackObject] public class ACLUserRole : Record { }
+	[MessagePackObject] public class ACLUserRoleRight : Record { }
+	[MessagePackObject] public class ActivityStatus : Record { }
+	[MessagePackObject] public class ActivityType : Record { }
+	[MessagePackObject] public class Adresse : Record { }
+	[MessagePackObject] public class AmtlichePersona : Record { }
+	[MessagePackObject] public class Befund : Record { }
+	[MessagePackObject] public class Conversion : Record { }
+	[MessagePackObject] public class EntryType : Record { }
+	[MessagePackObject] public class EventType : Record { }
+	[MessagePackObject] public class Facility : Record { }
+	[MessagePackObject] public class Gender : Record { }
+	[MessagePackObject] public class HGNCKette : Record { }
+	[MessagePackObject] public class HL7Data : Record { }
+	[MessagePackObject] public class HL7Status : Record { }
+	[MessagePackObject] public class HL7Storage : Record { }
+	[MessagePackObject] public class IcdDiagnose : Record { }
+	[MessagePackObject] public class Invoice : Record { }
+	[MessagePackObject] public class InvoiceRun : Record { }
+	[MessagePackObject] public class InvoiceType : Record { }
+	[MessagePackObject] public class KBVMuster : Record { }
+	[MessagePackObject] public class Kostentraeger : Record { }
+	[MessagePackObject] public class Krankenkassennummer : Record { }
+	[MessagePackObject] public class Order : Record { }
+	[MessagePackObject] public class PatID : Record { }
+	[MessagePackObject] public class Patient : Record { }
+	[MessagePackObject] public class PatientCharge : Record { }
+	[MessagePackObject] public class PatientClass : Record { }
+	[MessagePackObject] public class PatientType : Record { }
+	[MessagePackObject] public class Performer : Record { }
+	[MessagePackObject] public class Physician : Record { }
+	[MessagePackObject] public class PlanType : Record { }
+	[MessagePackObject] public class Procedure : Record { }
+	[MessagePackObject] public class RecipientType : Record { }
+	[MessagePackObject] public class RefType : Record { }
+	[MessagePackObject] public class Tarif : Record { }
+	[MessagePackObject] public class TarifCatalog : Record { }
+	[MessagePackObject] public class Transaction : Record { }
+	[MessagePackObject] public class TransactionCatalog : Record { }
+	[MessagePackObject] public class TransactionConfig : Record { }
+	[MessagePackObject] public class Visit : Record { }
 }
