@@ -7,9 +7,9 @@ using Xunit;
 namespace GALVOTIX.RPC.Tests {
 	public class WorkspaceTests {
 		private static IWorkspace Attach() {
-			var (a, b) = Nerdbank.Streams.FullDuplexStream.CreatePair();
-			WorkspaceServer.Serve(b, new Patient { Id = 1 }, new Patient { Id = 2 }, new Patient { Id = 3 }, new Visit { Id = 2 });
-			return JsonRpc.Attach<IWorkspace>(new LengthHeaderMessageHandler(a, a, new MessagePackFormatter()));
+			var (client, server) = Nerdbank.Streams.FullDuplexStream.CreatePair();
+			WorkspaceServer.Serve(server, new Patient { Id = 1 }, new Patient { Id = 2 }, new Patient { Id = 3 }, new Visit { Id = 2 });
+			return JsonRpc.Attach<IWorkspace>(new LengthHeaderMessageHandler(client, client, new MessagePackFormatter()));
 		}
 
 		[Fact]
